@@ -1,0 +1,9 @@
+namespace brarerio.model.cad
+{
+    [System.CodeDom.Compiler.GeneratedCode("gbc", "0.8.0.0")]
+    public enum  DimensionTextStyle
+    {
+        UseText, 
+        UseFormattedValue, 
+    }
+} // namespace brarerio.model.cad

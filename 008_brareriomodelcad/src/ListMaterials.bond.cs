@@ -1,0 +1,11 @@
+namespace brarerio.model.cad
+{
+    [Bond.Schema]
+    [System.CodeDom.Compiler.GeneratedCode("gbc", "0.8.0.0")]
+    public class  ListMaterials
+    {
+        public ListMaterials()
+        {
+        }
+    }
+} // namespace brarerio.model.cad
