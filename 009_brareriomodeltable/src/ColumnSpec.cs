@@ -11,7 +11,7 @@ namespace brarerio.model.table
         public string name { get; set; } = "";
 
         [Id(1)]
-        public brarerio.model.table.DataType data_type { get; set; } = DataType.IntType;
+        public brarerio.DataType data_type { get; set; } = DataType.kInt32;
 
         public ColumnSpec() : this("brarerio.model.table.ColumnSpec", "ColumnSpec")
         {
@@ -27,7 +27,7 @@ namespace brarerio.model.table
     public class Row
     {
         [Id(0)]
-        public System.Collections.Generic.List<brarerio.model.table.Variant> cells { get; set; } = new System.Collections.Generic.List<brarerio.model.table.Variant>();
+        public System.Collections.Generic.List<brarerio.Variant> cells { get; set; } = new System.Collections.Generic.List<brarerio.Variant>();
 
         public Row() : this("brarerio.model.table.Row", "Row")
         {
@@ -135,7 +135,7 @@ namespace brarerio.model.table
         public string query { get; set; } = "";
 
         [Id(1)]
-        public System.Collections.Generic.Dictionary<string, brarerio.model.table.Variant> parameters { get; set; } = new System.Collections.Generic.Dictionary<string, brarerio.model.table.Variant>();
+        public System.Collections.Generic.Dictionary<string, brarerio.Variant> parameters { get; set; } = new System.Collections.Generic.Dictionary<string, brarerio.Variant>();
 
         public GET_TABLE() : this("brarerio.model.table.GET_TABLE", "GET_TABLE")
         {
@@ -148,7 +148,7 @@ namespace brarerio.model.table
 
     [SchemaAttribute]
     [GeneratedCode("gbc", "0.8.0.0")]
-    public class TABLE : brarerio.model.table.GenericReply
+    public class TABLE : brarerio.GenericReply
     {
         [Id(0)]
         public brarerio.model.table.VariantCellTable tbl { get; set; } = new brarerio.model.table.VariantCellTable();

@@ -9,8 +9,6 @@ using Bond.IO.Unsafe;
 using bond_me = Bond.Attributes;
 using Bond.Protocols;
 
-using brarerio.basics.rpc4;
-using brarerio.basics;
 
 using brarerio.model;
 using brarerio.model.cad;
