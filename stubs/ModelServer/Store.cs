@@ -34,7 +34,7 @@ sealed class Store : IDisposable
         type = Nullable.GetUnderlyingType(type) ?? type;
         if (type == typeof(int) || type.IsEnum) return "INTEGER";
         if (type == typeof(bool)) return "BOOLEAN";
-        if (type == typeof(double)) return "REAL";
+        if (type == typeof(double)) return "DOUBLE";
         if (type == typeof(string)) return "TEXT";
         return null;
     }
@@ -178,9 +178,11 @@ sealed class Store : IDisposable
                     command.Parameters.AddWithValue(parameter.Key, ValueOf(parameter.Value));
                 using (var reader = command.ExecuteReader())
                 {
+                    bool any = reader.Read();
+                    // The field types are those of the first row's values where there is one.
                     for (int i = 0; i < reader.FieldCount; i++)
                         table.tbl.column_specs.Add(new ColumnSpec { name = reader.GetName(i), data_type = DataTypeOf(reader.GetFieldType(i)) });
-                    while (reader.Read())
+                    for (; any; any = reader.Read())
                     {
                         var row = new Row();
                         for (int i = 0; i < reader.FieldCount; i++)
