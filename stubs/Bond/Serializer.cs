@@ -127,7 +127,6 @@ namespace Bond
             else if (type == typeof(bool)) w.Write((bool)value);
             else if (type == typeof(byte)) w.Write((byte)value);
             else if (type == typeof(int)) w.Write((int)value);
-            else if (type == typeof(long)) w.Write((long)value);
             else if (type == typeof(double)) w.Write((double)value);
             else if (type == typeof(string)) w.Write((string)value);
             else if (value is ArraySegment<byte> blob)
@@ -176,7 +175,6 @@ namespace Bond
             if (type == typeof(bool)) return r.ReadBoolean();
             if (type == typeof(byte)) return r.ReadByte();
             if (type == typeof(int)) return r.ReadInt32();
-            if (type == typeof(long)) return r.ReadInt64();
             if (type == typeof(double)) return r.ReadDouble();
             if (type == typeof(string)) return r.ReadString();
             if (type == typeof(ArraySegment<byte>))
