@@ -162,6 +162,7 @@ struct Arc3d : IFCurve3d {
     auto* points = new std::vector<V3>();
     a = std::max(a, s0); b = std::min(b, s1());
     if (b < a) return points;
+    if (tol <= 0) tol = kDefaultChord;
     // The chord of angle step leaves the arc by r (1 - cos(step / 2)) at most.
     double step = tol < r ? 2 * std::acos(1 - tol / r) : kPi / 2;
     int count = std::max(1, (int)std::ceil((b - a) / r / step));
