@@ -26,10 +26,7 @@ namespace Bond
     {
         public TypeAttribute(Type type)
         {
-            Value = type;
         }
-
-        public Type Value { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = true)]
@@ -37,12 +34,7 @@ namespace Bond
     {
         public AttributeAttribute(string name, string value)
         {
-            Name = name;
-            Value = value;
         }
-
-        public string Name { get; }
-        public string Value { get; }
     }
 
     public static class Tag

@@ -2,7 +2,6 @@
 // a column for each scalar [Id] property under its own name, and the whole object in the blob column raw.
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Reflection;
 using Mono.Data.Sqlite;
