@@ -47,5 +47,7 @@ public class SerializationTests
         // A derived reply keeps the base's field beside its own.
         var reply = RoundTrip(new MaterialRef { id = 4, uid = "u", error = "e" });
         Assert.Equal(new object[] { 4, "u", "e" }, new object[] { reply.id, reply.uid, reply.error });
+        // A reference reply that carries only its error keeps an empty uid.
+        Assert.Equal(new[] { "", "", "", "" }, new[] { RoundTrip(new MaterialRef { error = "e" }).uid, RoundTrip(new FabricTypeRef { error = "e" }).uid, RoundTrip(new SheetRef { error = "e" }).uid, RoundTrip(new RevisionRef { error = "e" }).uid });
     }
 }

@@ -13,6 +13,7 @@ namespace brarerio.model.cad
 
         protected FabricTypeRef(string fullName, string name)
         {
+            uid = "";
         }
     }
 } // namespace brarerio.model.cad

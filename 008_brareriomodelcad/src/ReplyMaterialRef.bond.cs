@@ -13,6 +13,7 @@ namespace brarerio.model.cad
 
         protected MaterialRef(string fullName, string name)
         {
+            uid = "";
         }
     }
 } // namespace brarerio.model.cad
