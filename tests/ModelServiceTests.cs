@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using brarerio;
 using brarerio.model;
 using brarerio.model.cad;
@@ -90,6 +91,24 @@ public class ModelServiceTests : IClassFixture<ModelServerFixture>
         var reply = fixture.Manager.open(new OpenProjectRequest { filename = "" });
         Assert.NotNull(reply.error);
         Assert.Equal("", reply.id);
+    }
+
+    [Fact]
+    public void DisposeShutsTheClientsChannelsDown()
+    {
+        var manager = new ProjectManager_Client();
+        var project = new Project_Client(fixture.Id);
+        manager.list_(new ListProjectRequest());
+        project.list_sheets(new ListSheets());
+        var channels = new[] { ChannelOf(manager), ChannelOf(project) };
+        manager.Dispose();
+        project.Dispose();
+        Assert.All(channels, c => Assert.Equal(ChannelState.Shutdown, c.State));
+    }
+
+    static Channel ChannelOf(object client)
+    {
+        return (Channel)client.GetType().GetField("m_channel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
     }
 
     [Fact]

@@ -153,6 +153,7 @@ namespace brarerio.model.cad
 
         public void Dispose()
         {
+            m_channel?.ShutdownAsync().Wait();
             m_invoker = null;
             m_channel = null;
         }

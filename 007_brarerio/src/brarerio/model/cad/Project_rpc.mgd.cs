@@ -68,10 +68,11 @@ public sealed class Project_Client: IDisposable {
 		this.m_invoker = new global::Grpc.Core.DefaultCallInvoker(this.m_channel);
 	}
 	/// <summary>
-	/// Dispose only drops the references. After it, any call on this instance fails with a
-	/// NullReferenceException on the invoker.
+	/// Dispose shuts the channel down and drops the references. After it, any call on this
+	/// instance fails with a NullReferenceException on the invoker.
 	/// </summary>
 	public void Dispose() {
+		this.m_channel?.ShutdownAsync().Wait();
 		this.m_invoker = null;
 		this.m_channel = null;
 	}
