@@ -55,8 +55,7 @@ namespace elbenor.rpc4
         {
             var input = new InputBuffer(bytes);
             var reader = new FastBinaryReader<InputBuffer>(input);
-            var obj = Deserialize<T>.From(reader);
-            return obj;
+            return Deserialize<T>.From(reader);
         }
     }
 }
@@ -172,9 +171,7 @@ namespace brarerio.model.cad
                 CallOptions options = new CallOptions().WithHeaders(headers)
                     .WithDeadline(DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
                     
-                var response = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_open, null, options, request);
-                
-                return response;
+                return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_open, null, options, request);
             } 
         }
 
@@ -187,9 +184,7 @@ namespace brarerio.model.cad
                 CallOptions options = new CallOptions().WithHeaders(headers)
                     .WithDeadline(DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
                     
-                var response = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_list_, null, options, request);
-                
-                return response;
+                return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_list_, null, options, request);
             } 
         }
     }

@@ -28,10 +28,9 @@ public sealed class Project_Client: IDisposable {
 	public Project_Client(
 			string instance_id = "brarerio.model.cad.Project") {
 		this.DefaultTimeoutSeconds = 20.0;
-		Guid temp_bond_var_1 = System.Guid.NewGuid();
 		// One random id is made per client instance and sent with every call. Two clients in the
 		// same process therefore appear as different callers to the service.
-		this.InsecureClientId = temp_bond_var_1 . ToString();
+		this.InsecureClientId = System.Guid.NewGuid().ToString();
 		// The descriptors are built from the same instance id that is used for the port lookup, so
 		// both refer to one service instance.
 		m_service_descriptors = new ServiceDescriptors_Project(instance_id);
@@ -43,11 +42,11 @@ public sealed class Project_Client: IDisposable {
 			// The port is read from the per-user registry under the instance id, so the client and
 			// the service must agree on that id. GetValue returns null when the key or the value
 			// is missing, and the loop keeps polling rather than failing at once.
-			object port_temp_obj = global::Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\Software\\BrareRio\\RPC4\\Registry", instance_id, null);
+			object reg_port = global::Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\Software\\BrareRio\\RPC4\\Registry", instance_id, null);
 			// Only a string value that parses as an int is accepted. A numeric registry value is
 			// not a string and keeps the loop polling until the time limit. TryParse overwrites
 			// port on every attempt, so port only holds a parsed value once the loop breaks.
-			if (port_temp_obj is string && int.TryParse((string) port_temp_obj, out port)) {
+			if (reg_port is string && int.TryParse((string) reg_port, out port)) {
 				break;
 			}
 			// The limit is checked only after a failed read, so a value that is already present is
@@ -94,12 +93,10 @@ public sealed class Project_Client: IDisposable {
 			// therefore gets its own 20 second window. For example, a call started at 12:00:00 UTC
 			// fails with a DeadlineExceeded RpcException if no reply arrives by 12:00:20.
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
 			// BlockingUnaryCall holds the calling thread until the reply, an error status or the
 			// deadline. A non-OK status is thrown as an RpcException, so a returned value always
 			// comes from a completed call. The null host argument keeps the channel's own target.
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_clear, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_clear, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -113,9 +110,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		MaterialRef bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_create_material, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_create_material, null, call_options, request);
 		}
 	}
 	public brarerio.GenericReply update_material(
@@ -125,9 +120,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_update_material, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_update_material, null, call_options, request);
 		}
 	}
 	public brarerio.GenericReply delete_material(
@@ -137,9 +130,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_delete_material, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_delete_material, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -153,9 +144,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		Material bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_material, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_material, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -169,9 +158,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.OptionalValue<Material> bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_try_get_material, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_try_get_material, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -184,9 +171,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.Batch<Material> bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_list_materials, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_list_materials, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -199,9 +184,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		FabricTypeRef bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_create_fabric_type, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_create_fabric_type, null, call_options, request);
 		}
 	}
 	public brarerio.GenericReply update_fabric_type(
@@ -211,9 +194,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_update_fabric_type, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_update_fabric_type, null, call_options, request);
 		}
 	}
 	public brarerio.GenericReply delete_fabric_type(
@@ -223,9 +204,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_delete_fabric_type, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_delete_fabric_type, null, call_options, request);
 		}
 	}
 	public FabricType get_fabric_type(
@@ -235,9 +214,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		FabricType bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_fabric_type, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_fabric_type, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -250,9 +227,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.OptionalValue<FabricType> bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_try_get_fabric_type, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_try_get_fabric_type, null, call_options, request);
 		}
 	}
 	public brarerio.Batch<FabricType> list_fabric_type(
@@ -262,9 +237,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.Batch<FabricType> bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_list_fabric_type, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_list_fabric_type, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -278,9 +251,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		SheetRef bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_create_sheet, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_create_sheet, null, call_options, request);
 		}
 	}
 	public brarerio.GenericReply update_sheet(
@@ -290,9 +261,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_update_sheet, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_update_sheet, null, call_options, request);
 		}
 	}
 	public brarerio.GenericReply delete_sheet(
@@ -302,9 +271,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_delete_sheet, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_delete_sheet, null, call_options, request);
 		}
 	}
 	public Sheet get_sheet(
@@ -314,9 +281,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		Sheet bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_sheet, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_sheet, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -329,9 +294,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.OptionalValue<Sheet> bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_try_get_sheet, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_try_get_sheet, null, call_options, request);
 		}
 	}
 	public brarerio.Batch<Sheet> list_sheets(
@@ -341,9 +304,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.Batch<Sheet> bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_list_sheets, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_list_sheets, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -357,9 +318,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		RevisionRef bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_create_revision, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_create_revision, null, call_options, request);
 		}
 	}
 	public brarerio.GenericReply update_revision(
@@ -369,9 +328,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_update_revision, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_update_revision, null, call_options, request);
 		}
 	}
 	public brarerio.GenericReply delete_revision(
@@ -381,9 +338,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_delete_revision, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_delete_revision, null, call_options, request);
 		}
 	}
 	public Revision get_revision(
@@ -393,9 +348,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		Revision bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_revision, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_revision, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -408,9 +361,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.OptionalValue<Revision> bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_try_get_revision, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_try_get_revision, null, call_options, request);
 		}
 	}
 	public brarerio.Batch<Revision> list_revisions(
@@ -420,9 +371,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.Batch<Revision> bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_list_revisions, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_list_revisions, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -436,9 +385,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		ProjectData bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_project, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_project, null, call_options, request);
 		}
 	}
 	public brarerio.GenericReply update_project(
@@ -448,9 +395,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_update_project, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_update_project, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -464,9 +409,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		Rebars bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_all_rebars_for_revision, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_all_rebars_for_revision, null, call_options, request);
 		}
 	}
 	public BarSpacers get_all_barspacers_for_revision(
@@ -476,9 +419,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		BarSpacers bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_all_barspacers_for_revision, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_all_barspacers_for_revision, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -491,9 +432,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_clear_for_revision, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_clear_for_revision, null, call_options, request);
 		}
 	}
 	public Revisions get_all_revisions_for_sheetid(
@@ -503,9 +442,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		Revisions bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_all_revisions_for_sheetid, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_all_revisions_for_sheetid, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -518,9 +455,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		Fabrics bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_all_fabrics_for_revision, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_all_fabrics_for_revision, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -533,9 +468,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_add_fabric, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_add_fabric, null, call_options, request);
 		}
 	}
 	public brarerio.GenericReply add_rebar(
@@ -545,9 +478,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_add_rebar, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_add_rebar, null, call_options, request);
 		}
 	}
 	public brarerio.Batch<Rebar> get_rebars(
@@ -557,9 +488,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.Batch<Rebar> bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_rebars, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_rebars, null, call_options, request);
 		}
 	}
 	public brarerio.GenericReply add_barspacer(
@@ -569,9 +498,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_add_barspacer, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_add_barspacer, null, call_options, request);
 		}
 	}
 	public brarerio.GenericReply add_mountingpart(
@@ -581,9 +508,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.GenericReply bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_add_mountingpart, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_add_mountingpart, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -597,9 +522,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		MountingParts bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_all_mountingparts_for_revision, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_get_all_mountingparts_for_revision, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -613,9 +536,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.Batch<Rebar> bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_addget_rebar, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_addget_rebar, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -628,9 +549,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.model.table.TABLE bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_query_table, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_query_table, null, call_options, request);
 		}
 	}
 	/// <summary>
@@ -643,9 +562,7 @@ public sealed class Project_Client: IDisposable {
 			headers.Add("insecure_client_id", InsecureClientId);
 			global::Grpc.Core.CallOptions call_options;
 			call_options = new global::Grpc.Core.CallOptions() . WithHeaders(headers) . WithDeadline(global::System.DateTime.UtcNow.AddSeconds(DefaultTimeoutSeconds));
-		brarerio.Variant bond_temp_var_resp;
-			bond_temp_var_resp = m_invoker.BlockingUnaryCall(m_service_descriptors.Method_query_value, null, call_options, request);
-		return bond_temp_var_resp;
+			return m_invoker.BlockingUnaryCall(m_service_descriptors.Method_query_value, null, call_options, request);
 		}
 	}
 }
