@@ -11,7 +11,7 @@ namespace brarerio
         /// <summary>
         /// A null error means the reply carries no error.
         /// </summary>
-        [global::Bond.IdAttribute((ushort)(0))]
+        [global::Bond.IdAttribute(0)]
         [global::Bond.TypeAttribute(typeof(global::Bond.Tag.nullable<string>))]
         public string error { get; set; }
 
@@ -35,15 +35,15 @@ namespace brarerio
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("gbc", "0.8.0.0")]
     public class Variant
     {
-        [global::Bond.IdAttribute((ushort)(0))]
+        [global::Bond.IdAttribute(0)]
         [global::Bond.TypeAttribute(typeof(global::Bond.Tag.nullable<int>))]
         public int? value_int32 { get; set; }
 
-        [global::Bond.IdAttribute((ushort)(1))]
+        [global::Bond.IdAttribute(1)]
         [global::Bond.TypeAttribute(typeof(global::Bond.Tag.nullable<double>))]
         public double? value_double { get; set; }
 
-        [global::Bond.IdAttribute((ushort)(2))]
+        [global::Bond.IdAttribute(2)]
         [global::Bond.TypeAttribute(typeof(global::Bond.Tag.nullable<string>))]
         public string value_string { get; set; }
 
@@ -51,11 +51,11 @@ namespace brarerio
         /// ArraySegment is a struct, so an unset blob is a default segment with a null array rather
         /// than a null reference.
         /// </summary>
-        [global::Bond.IdAttribute((ushort)(3))]
+        [global::Bond.IdAttribute(3)]
         [global::Bond.TypeAttribute(typeof(global::Bond.Tag.nullable<global::System.ArraySegment<byte>>))]
         public global::System.ArraySegment<byte> value_blob { get; set; }
 
-        [global::Bond.IdAttribute((ushort)(4))]
+        [global::Bond.IdAttribute(4)]
         [global::Bond.TypeAttribute(typeof(global::Bond.Tag.nullable<bool>))]
         public bool? bool_ { get; set; }
 
@@ -72,16 +72,16 @@ namespace brarerio
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("gbc", "0.8.0.0")]
     public class RGBA_Color
     {
-        [global::Bond.IdAttribute((ushort)(0))]
+        [global::Bond.IdAttribute(0)]
         public double r { get; set; }
 
-        [global::Bond.IdAttribute((ushort)(1))]
+        [global::Bond.IdAttribute(1)]
         public double g { get; set; }
 
-        [global::Bond.IdAttribute((ushort)(2))]
+        [global::Bond.IdAttribute(2)]
         public double b { get; set; }
 
-        [global::Bond.IdAttribute((ushort)(3))]
+        [global::Bond.IdAttribute(3)]
         public double a { get; set; }
 
 
@@ -108,7 +108,7 @@ namespace brarerio
         /// <summary>
         /// Bond's classT tag marks the generic parameter, so T must be a type Bond can serialise.
         /// </summary>
-        [global::Bond.IdAttribute((ushort)(0))]
+        [global::Bond.IdAttribute(0)]
         [global::Bond.TypeAttribute(typeof(global::Bond.Tag.classT))]
         public T item { get; set; }
 
@@ -125,7 +125,7 @@ namespace brarerio
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("gbc", "0.8.0.0")]
     public class Batch<T>
     {
-        [global::Bond.IdAttribute((ushort)(0))]
+        [global::Bond.IdAttribute(0)]
         [global::Bond.TypeAttribute(typeof(global::System.Collections.Generic.List<global::Bond.Tag.classT>))]
         public global::System.Collections.Generic.List<T> data { get; set; }
 
