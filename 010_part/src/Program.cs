@@ -41,16 +41,15 @@ class App
         Process p = new Process();
         ProcessStartInfo info = new ProcessStartInfo();
         // The server executable is looked up beside this assembly, not in the working directory.
-        string cdsPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "brarerio.model.server.exe");
-        if (string.IsNullOrWhiteSpace(cdsPath))
+        string serverPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "brarerio.model.server.exe");
+        if (string.IsNullOrWhiteSpace(serverPath))
             return null;
-        info.FileName = cdsPath;
+        info.FileName = serverPath;
         info.UseShellExecute = false;
         info.WindowStyle = ProcessWindowStyle.Hidden;
         p.StartInfo = info;
 
-        bool procStarted = p.Start();
-        if (!procStarted)
+        if (!p.Start())
             return null;
         return p;
     }
