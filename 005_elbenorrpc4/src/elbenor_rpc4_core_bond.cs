@@ -2,7 +2,6 @@ namespace elbenor.rpc4
 {
     using System;
     using Bond;
-    using Bond.Attributes;
     using Bond.IO.Unsafe;
     using Bond.Protocols;
 

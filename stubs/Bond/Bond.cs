@@ -67,11 +67,3 @@ namespace Bond
         }
     }
 }
-
-namespace Bond.Attributes
-{
-    // Two schema files name this namespace in a using line.
-    internal static class NamespaceMarker
-    {
-    }
-}

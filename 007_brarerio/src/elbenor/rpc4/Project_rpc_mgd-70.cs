@@ -6,7 +6,6 @@ using Grpc.Core.Utils;
 
 using Bond;
 using Bond.IO.Unsafe;
-using bond_me = Bond.Attributes;
 using Bond.Protocols;
 
 
