@@ -1,5 +1,5 @@
 // Stand-in for Bond (Bond.Core.CSharp), which NuGet does not serve here: the attributes, tags and
-// helpers that the schema classes of parts 002-009 name, and nothing more.
+// helpers that the schema classes of the model library name, and nothing more.
 namespace Bond
 {
     using System;

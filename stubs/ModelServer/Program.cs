@@ -1,5 +1,5 @@
 // Stand-in for the model server brarerio.model.server.exe, which is not shipped: it serves the
-// ProjectManager and Project services that part 007's clients call, over gRPC on 127.0.0.1, and
+// ProjectManager and Project services that the model clients call, over gRPC on 127.0.0.1, and
 // keeps each project in an SQLite file (Store.cs).
 using System;
 using System.IO;

@@ -1,4 +1,4 @@
-// Stand-in for the native geometry library that part 001 (BrareRio.Geometry) wraps, which is not shipped.
+// Stand-in for the native geometry library that BrareRio.Geometry wraps, which is not shipped.
 // It exports the CSharp_ entry points that shipped code can reach, with real geometry behind them:
 // points, vectors, intervals, frames, planes, bounding boxes and circular arcs. Curve2d is not here,
 // since no shipped code creates one; writeCdb writes into the host program's database, which is not
