@@ -116,7 +116,7 @@ public class GeometryTests
     {
         var arc = HalfCircle();
         var domain = arc.domain();
-        Assert.Equal(new[] { 10, 10 + Math.PI }, new[] { domain.start, domain.end }, (a, b) => Math.Abs(a - b) < 1e-9);
+        Assert.Equal(new[] { 10, 10 + Math.PI }, new[] { domain.start, domain.end }, (a, b) => Math.Abs(a - b) < Tol);
         var extents = arc.extents();
         AssertAt(extents.minimumCorner(), -1, 0, 0);
         AssertAt(extents.maximumCorner(), 1, 1, 0);
@@ -138,11 +138,11 @@ public class GeometryTests
 
         double station = 0, distance = 0;
         Assert.True(arc.nearest(new Point3d(0, 3, 0), ref station, ref distance));
-        Assert.Equal(new[] { 10 + Math.PI / 2, 2 }, new[] { station, distance }, (a, b) => Math.Abs(a - b) < 1e-9);
+        Assert.Equal(new[] { 10 + Math.PI / 2, 2 }, new[] { station, distance }, (a, b) => Math.Abs(a - b) < Tol);
         Assert.True(arc.nearest(new Point3d(2, -1, 0), ref station, ref distance));
         Assert.Equal(10, station, 9);
         Assert.True(arc.intersectWith(new InfinitePlane(new Point3d(0.5, 0, 0), new Vector3d(1, 0, 0)), ref station, ref distance));
-        Assert.Equal(new[] { 10 + Math.PI / 3, 0 }, new[] { station, distance }, (a, b) => Math.Abs(a - b) < 1e-9);
+        Assert.Equal(new[] { 10 + Math.PI / 3, 0 }, new[] { station, distance }, (a, b) => Math.Abs(a - b) < Tol);
         Assert.False(arc.intersectWith(new InfinitePlane(new Point3d(0, -0.5, 0), new Vector3d(0, 1, 0)), ref station, ref distance));
 
         var points = arc.getPolygonalApproximation(0.01);
